@@ -1,0 +1,14 @@
+using System;
+using WBFSManager.Data;
+
+namespace WBFSManager.Example
+{
+    public static class Program{
+        public static void Main(string[] args){
+            var preset = new ChannelPreset(args[0], args[1], args[2]);
+            Console.WriteLine(ChannelPreset.DESCRIPTIONELEMENTNAME + ": " + preset.Description);
+            Console.WriteLine(ChannelPreset.DOLFILENAMEELEMENTNAME + ": " + preset.DolFilePath);
+            Console.WriteLine(ChannelPreset.ORIGINALTITLEIDELEMENTNAME + ": " + preset.OriginalTitleID);
+        }
+    }
+}
