@@ -1,5 +1,6 @@
 using System;
 using WBFSManager.Data;
+using WBFSManager.Properties;
 
 namespace WBFSManager.Example
 {
@@ -9,6 +10,7 @@ namespace WBFSManager.Example
             Console.WriteLine(ChannelPreset.DESCRIPTIONELEMENTNAME + ": " + preset.Description);
             Console.WriteLine(ChannelPreset.DOLFILENAMEELEMENTNAME + ": " + preset.DolFilePath);
             Console.WriteLine(ChannelPreset.ORIGINALTITLEIDELEMENTNAME + ": " + preset.OriginalTitleID);
+            Console.WriteLine(string.Format(Resources.ConfirmDeleteStr, preset.Description));
         }
     }
 }
